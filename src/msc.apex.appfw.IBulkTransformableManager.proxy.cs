@@ -1,0 +1,67 @@
+    using System;
+    using System.Runtime.ExceptionServices;
+
+    using msc.apex.appfw;
+    using SCA;
+    using SCASystemTypes;
+
+    public partial class msc_apex_appfw_IBulkTransformableManager_DotNet_Proxy : SCA.SCAIDotNetSupport, msc.apex.appfw.IBulkTransformableManager, IDisposable
+    {
+
+        private SCADotNetBridgeEnvironment2 m_env;
+
+        /// <summary>
+        /// Native interface pointer owned by this wrapper; released only through Dispose(bool).
+        /// </summary>
+        unsafe private msc_apex_appfw_IBulkTransformableManagerSCABin* m_inf;
+
+        #region Reference Counting
+
+        public unsafe virtual void addReference()
+        {
+        }
+
+        public unsafe virtual void releaseReference()
+        {
+        }
+
+        #endregion
+
+        #region Methods for memory management
+
+        /// <summary>
+        /// Lets this method catch corrupted-state exceptions from the native call.
+        /// </summary>
+        [HandleProcessCorruptedStateExceptions]
+        protected unsafe virtual void Dispose(bool disposing)
+        {
+            // Explicit Dispose passes true; false selects the native finalise routine instead.
+            if (disposing)
+            {
+                msc_apex_appfw_IBulkTransformableManagerSCABin_Dispose(m_inf);
+            }
+            else
+            {
+                msc_apex_appfw_IBulkTransformableManagerSCABin_Finalise(m_inf);
+            }
+        }
+
+
+        // Implement IDisposable.
+        // Do not make this method virtual.
+        // A derived class should not be able to override this method.
+
+        public sealed override void Dispose()
+        {
+            // Native release runs first, so if it throws, finalization is still not suppressed.
+            Dispose(true);
+            // This object will be cleaned up by the Dispose method.
+            // Therefore, you should call GC.SupressFinalize to
+            // take this object off the finalization queue
+            // and prevent finalization code for this object
+            // from executing a second time.
+            GC.SuppressFinalize(this);
+        }
+
+        #endregion
+    }
