@@ -17,6 +17,12 @@ public partial class msc_apex_appfw_IPivotAttribute_DotNet_Proxy : SCAIDotNetSup
     /// </summary>
     private unsafe msc_apex_appfw_IPivotAttributeSCABin* m_inf;
 
+    public unsafe msc_apex_appfw_IPivotAttribute_DotNet_Proxy(SCADotNetBridgeEnvironment2 env, msc_apex_appfw_IPivotAttributeSCABin* inf)
+    {
+        m_env = env;
+        m_inf = inf;
+    }
+
     /// <summary>
     /// Both counting methods are empty, so calls through the interface never change when this proxy
     /// lets go of its native handle. That is left to Dispose(bool).
@@ -63,11 +69,38 @@ public partial class msc_apex_appfw_IPivotAttribute_DotNet_Proxy : SCAIDotNetSup
         // has run, finalization is not run again for an already released proxy.
         GC.SuppressFinalize(this);
     }
+
+    ~msc_apex_appfw_IPivotAttribute_DotNet_Proxy()
+    {
+        Dispose(false);
+    }
+
+    [DllImport("SCABin")]
+    private static extern unsafe void msc_apex_appfw_IPivotAttributeSCABin_Dispose(msc_apex_appfw_IPivotAttributeSCABin* inf);
+
+    [DllImport("SCABin")]
+    private static extern unsafe void msc_apex_appfw_IPivotAttributeSCABin_Finalise(msc_apex_appfw_IPivotAttributeSCABin* inf);
+
+    private unsafe void nwu()
+    {
+        msc_apex_appfw_IPivotAttributeSCABin_Dispose(m_inf);
+    }
+
+    private unsafe void nwv()
+    {
+        msc_apex_appfw_IPivotAttributeSCABin_Finalise(m_inf);
+    }
 }
 public partial class msc_apex_appfw_IPivotDataContext_DotNet_Proxy : SCAIDotNetSupport, msc.apex.appfw.IPivotDataContext, IDisposable
 {
     private SCADotNetBridgeEnvironment2 m_env;
     private unsafe msc_apex_appfw_IPivotDataContextSCABin* m_inf;
+
+    public unsafe msc_apex_appfw_IPivotDataContext_DotNet_Proxy(SCADotNetBridgeEnvironment2 env, msc_apex_appfw_IPivotDataContextSCABin* inf)
+    {
+        m_env = env;
+        m_inf = inf;
+    }
 
     public virtual void addReference()
     {
@@ -99,11 +132,38 @@ public partial class msc_apex_appfw_IPivotDataContext_DotNet_Proxy : SCAIDotNetS
         Dispose(true);
         GC.SuppressFinalize(this);
     }
+
+    ~msc_apex_appfw_IPivotDataContext_DotNet_Proxy()
+    {
+        Dispose(false);
+    }
+
+    [DllImport("SCABin")]
+    private static extern unsafe void msc_apex_appfw_IPivotDataContextSCABin_Dispose(msc_apex_appfw_IPivotDataContextSCABin* inf);
+
+    [DllImport("SCABin")]
+    private static extern unsafe void msc_apex_appfw_IPivotDataContextSCABin_Finalise(msc_apex_appfw_IPivotDataContextSCABin* inf);
+
+    private unsafe void nww()
+    {
+        msc_apex_appfw_IPivotDataContextSCABin_Dispose(m_inf);
+    }
+
+    private unsafe void nwx()
+    {
+        msc_apex_appfw_IPivotDataContextSCABin_Finalise(m_inf);
+    }
 }
 public partial class msc_apex_appfw_IPivotFilter_DotNet_Proxy : SCAIDotNetSupport, msc.apex.appfw.IPivotFilter, IDisposable
 {
     private SCADotNetBridgeEnvironment2 m_env;
     private unsafe msc_apex_appfw_IPivotFilterSCABin* m_inf;
+
+    public unsafe msc_apex_appfw_IPivotFilter_DotNet_Proxy(SCADotNetBridgeEnvironment2 env, msc_apex_appfw_IPivotFilterSCABin* inf)
+    {
+        m_env = env;
+        m_inf = inf;
+    }
 
     public virtual void addReference()
     {
@@ -135,11 +195,38 @@ public partial class msc_apex_appfw_IPivotFilter_DotNet_Proxy : SCAIDotNetSuppor
         Dispose(true);
         GC.SuppressFinalize(this);
     }
+
+    ~msc_apex_appfw_IPivotFilter_DotNet_Proxy()
+    {
+        Dispose(false);
+    }
+
+    [DllImport("SCABin")]
+    private static extern unsafe void msc_apex_appfw_IPivotFilterSCABin_Dispose(msc_apex_appfw_IPivotFilterSCABin* inf);
+
+    [DllImport("SCABin")]
+    private static extern unsafe void msc_apex_appfw_IPivotFilterSCABin_Finalise(msc_apex_appfw_IPivotFilterSCABin* inf);
+
+    private unsafe void nwy()
+    {
+        msc_apex_appfw_IPivotFilterSCABin_Dispose(m_inf);
+    }
+
+    private unsafe void nwz()
+    {
+        msc_apex_appfw_IPivotFilterSCABin_Finalise(m_inf);
+    }
 }
 public partial class msc_apex_appfw_ICustomPivotDataBunch_DotNet_Proxy : SCAIDotNetSupport, msc.apex.appfw.ICustomPivotDataBunch, IDisposable
 {
     private SCADotNetBridgeEnvironment2 m_env;
     private unsafe msc_apex_appfw_ICustomPivotDataBunchSCABin* m_inf;
+
+    public unsafe msc_apex_appfw_ICustomPivotDataBunch_DotNet_Proxy(SCADotNetBridgeEnvironment2 env, msc_apex_appfw_ICustomPivotDataBunchSCABin* inf)
+    {
+        m_env = env;
+        m_inf = inf;
+    }
 
     public virtual void addReference()
     {
@@ -171,11 +258,38 @@ public partial class msc_apex_appfw_ICustomPivotDataBunch_DotNet_Proxy : SCAIDot
         Dispose(true);
         GC.SuppressFinalize(this);
     }
+
+    ~msc_apex_appfw_ICustomPivotDataBunch_DotNet_Proxy()
+    {
+        Dispose(false);
+    }
+
+    [DllImport("SCABin")]
+    private static extern unsafe void msc_apex_appfw_ICustomPivotDataBunchSCABin_Dispose(msc_apex_appfw_ICustomPivotDataBunchSCABin* inf);
+
+    [DllImport("SCABin")]
+    private static extern unsafe void msc_apex_appfw_ICustomPivotDataBunchSCABin_Finalise(msc_apex_appfw_ICustomPivotDataBunchSCABin* inf);
+
+    private unsafe void nxa()
+    {
+        msc_apex_appfw_ICustomPivotDataBunchSCABin_Dispose(m_inf);
+    }
+
+    private unsafe void nxb()
+    {
+        msc_apex_appfw_ICustomPivotDataBunchSCABin_Finalise(m_inf);
+    }
 }
 public partial class msc_apex_appfw_IPivotManager_DotNet_Proxy : SCAIDotNetSupport, msc.apex.appfw.IPivotManager, IDisposable
 {
     private SCADotNetBridgeEnvironment2 m_env;
     private unsafe msc_apex_appfw_IPivotManagerSCABin* m_inf;
+
+    public unsafe msc_apex_appfw_IPivotManager_DotNet_Proxy(SCADotNetBridgeEnvironment2 env, msc_apex_appfw_IPivotManagerSCABin* inf)
+    {
+        m_env = env;
+        m_inf = inf;
+    }
 
     public virtual void addReference()
     {
@@ -207,11 +321,38 @@ public partial class msc_apex_appfw_IPivotManager_DotNet_Proxy : SCAIDotNetSuppo
         Dispose(true);
         GC.SuppressFinalize(this);
     }
+
+    ~msc_apex_appfw_IPivotManager_DotNet_Proxy()
+    {
+        Dispose(false);
+    }
+
+    [DllImport("SCABin")]
+    private static extern unsafe void msc_apex_appfw_IPivotManagerSCABin_Dispose(msc_apex_appfw_IPivotManagerSCABin* inf);
+
+    [DllImport("SCABin")]
+    private static extern unsafe void msc_apex_appfw_IPivotManagerSCABin_Finalise(msc_apex_appfw_IPivotManagerSCABin* inf);
+
+    private unsafe void nxc()
+    {
+        msc_apex_appfw_IPivotManagerSCABin_Dispose(m_inf);
+    }
+
+    private unsafe void nxd()
+    {
+        msc_apex_appfw_IPivotManagerSCABin_Finalise(m_inf);
+    }
 }
 public partial class msc_apex_appfw_IPivotDataBunch_DotNet_Proxy : SCAIDotNetSupport, msc.apex.appfw.IPivotDataBunch, IDisposable
 {
     private SCADotNetBridgeEnvironment2 m_env;
     private unsafe msc_apex_appfw_IPivotDataBunchSCABin* m_inf;
+
+    public unsafe msc_apex_appfw_IPivotDataBunch_DotNet_Proxy(SCADotNetBridgeEnvironment2 env, msc_apex_appfw_IPivotDataBunchSCABin* inf)
+    {
+        m_env = env;
+        m_inf = inf;
+    }
 
     public virtual void addReference()
     {
@@ -243,11 +384,38 @@ public partial class msc_apex_appfw_IPivotDataBunch_DotNet_Proxy : SCAIDotNetSup
         Dispose(true);
         GC.SuppressFinalize(this);
     }
+
+    ~msc_apex_appfw_IPivotDataBunch_DotNet_Proxy()
+    {
+        Dispose(false);
+    }
+
+    [DllImport("SCABin")]
+    private static extern unsafe void msc_apex_appfw_IPivotDataBunchSCABin_Dispose(msc_apex_appfw_IPivotDataBunchSCABin* inf);
+
+    [DllImport("SCABin")]
+    private static extern unsafe void msc_apex_appfw_IPivotDataBunchSCABin_Finalise(msc_apex_appfw_IPivotDataBunchSCABin* inf);
+
+    private unsafe void nxe()
+    {
+        msc_apex_appfw_IPivotDataBunchSCABin_Dispose(m_inf);
+    }
+
+    private unsafe void nxf()
+    {
+        msc_apex_appfw_IPivotDataBunchSCABin_Finalise(m_inf);
+    }
 }
 public partial class msc_apex_appfw_IPivotAttributeProvider_DotNet_Proxy : SCAIDotNetSupport, msc.apex.appfw.IPivotAttributeProvider, IDisposable
 {
     private SCADotNetBridgeEnvironment2 m_env;
     private unsafe msc_apex_appfw_IPivotAttributeProviderSCABin* m_inf;
+
+    public unsafe msc_apex_appfw_IPivotAttributeProvider_DotNet_Proxy(SCADotNetBridgeEnvironment2 env, msc_apex_appfw_IPivotAttributeProviderSCABin* inf)
+    {
+        m_env = env;
+        m_inf = inf;
+    }
 
     public virtual void addReference()
     {
@@ -279,11 +447,38 @@ public partial class msc_apex_appfw_IPivotAttributeProvider_DotNet_Proxy : SCAID
         Dispose(true);
         GC.SuppressFinalize(this);
     }
+
+    ~msc_apex_appfw_IPivotAttributeProvider_DotNet_Proxy()
+    {
+        Dispose(false);
+    }
+
+    [DllImport("SCABin")]
+    private static extern unsafe void msc_apex_appfw_IPivotAttributeProviderSCABin_Dispose(msc_apex_appfw_IPivotAttributeProviderSCABin* inf);
+
+    [DllImport("SCABin")]
+    private static extern unsafe void msc_apex_appfw_IPivotAttributeProviderSCABin_Finalise(msc_apex_appfw_IPivotAttributeProviderSCABin* inf);
+
+    private unsafe void nxg()
+    {
+        msc_apex_appfw_IPivotAttributeProviderSCABin_Dispose(m_inf);
+    }
+
+    private unsafe void nxh()
+    {
+        msc_apex_appfw_IPivotAttributeProviderSCABin_Finalise(m_inf);
+    }
 }
 public partial class msc_apex_appfw_IPivotNode_DotNet_Proxy : SCAIDotNetSupport, msc.apex.appfw.IPivotNode, IDisposable
 {
     private SCADotNetBridgeEnvironment2 m_env;
     private unsafe msc_apex_appfw_IPivotNodeSCABin* m_inf;
+
+    public unsafe msc_apex_appfw_IPivotNode_DotNet_Proxy(SCADotNetBridgeEnvironment2 env, msc_apex_appfw_IPivotNodeSCABin* inf)
+    {
+        m_env = env;
+        m_inf = inf;
+    }
 
     public virtual void addReference()
     {
@@ -315,11 +510,38 @@ public partial class msc_apex_appfw_IPivotNode_DotNet_Proxy : SCAIDotNetSupport,
         Dispose(true);
         GC.SuppressFinalize(this);
     }
+
+    ~msc_apex_appfw_IPivotNode_DotNet_Proxy()
+    {
+        Dispose(false);
+    }
+
+    [DllImport("SCABin")]
+    private static extern unsafe void msc_apex_appfw_IPivotNodeSCABin_Dispose(msc_apex_appfw_IPivotNodeSCABin* inf);
+
+    [DllImport("SCABin")]
+    private static extern unsafe void msc_apex_appfw_IPivotNodeSCABin_Finalise(msc_apex_appfw_IPivotNodeSCABin* inf);
+
+    private unsafe void nxi()
+    {
+        msc_apex_appfw_IPivotNodeSCABin_Dispose(m_inf);
+    }
+
+    private unsafe void nxj()
+    {
+        msc_apex_appfw_IPivotNodeSCABin_Finalise(m_inf);
+    }
 }
 public partial class msc_apex_appfw_ICmdDictionary_DotNet_Proxy : SCAIDotNetSupport, msc.apex.appfw.ICmdDictionary, IDisposable
 {
     private SCADotNetBridgeEnvironment2 m_env;
     private unsafe msc_apex_appfw_ICmdDictionarySCABin* m_inf;
+
+    public unsafe msc_apex_appfw_ICmdDictionary_DotNet_Proxy(SCADotNetBridgeEnvironment2 env, msc_apex_appfw_ICmdDictionarySCABin* inf)
+    {
+        m_env = env;
+        m_inf = inf;
+    }
 
     public virtual void addReference()
     {
@@ -351,11 +573,38 @@ public partial class msc_apex_appfw_ICmdDictionary_DotNet_Proxy : SCAIDotNetSupp
         Dispose(true);
         GC.SuppressFinalize(this);
     }
+
+    ~msc_apex_appfw_ICmdDictionary_DotNet_Proxy()
+    {
+        Dispose(false);
+    }
+
+    [DllImport("SCABin")]
+    private static extern unsafe void msc_apex_appfw_ICmdDictionarySCABin_Dispose(msc_apex_appfw_ICmdDictionarySCABin* inf);
+
+    [DllImport("SCABin")]
+    private static extern unsafe void msc_apex_appfw_ICmdDictionarySCABin_Finalise(msc_apex_appfw_ICmdDictionarySCABin* inf);
+
+    private unsafe void ojd()
+    {
+        msc_apex_appfw_ICmdDictionarySCABin_Dispose(m_inf);
+    }
+
+    private unsafe void oje()
+    {
+        msc_apex_appfw_ICmdDictionarySCABin_Finalise(m_inf);
+    }
 }
 public partial class msc_apex_appfw_IPluginInitializer_DotNet_Proxy : SCAIDotNetSupport, msc.apex.appfw.IPluginInitializer, IDisposable
 {
     private SCADotNetBridgeEnvironment2 m_env;
     private unsafe msc_apex_appfw_IPluginInitializerSCABin* m_inf;
+
+    public unsafe msc_apex_appfw_IPluginInitializer_DotNet_Proxy(SCADotNetBridgeEnvironment2 env, msc_apex_appfw_IPluginInitializerSCABin* inf)
+    {
+        m_env = env;
+        m_inf = inf;
+    }
 
     public virtual void addReference()
     {
@@ -387,11 +636,38 @@ public partial class msc_apex_appfw_IPluginInitializer_DotNet_Proxy : SCAIDotNet
         Dispose(true);
         GC.SuppressFinalize(this);
     }
+
+    ~msc_apex_appfw_IPluginInitializer_DotNet_Proxy()
+    {
+        Dispose(false);
+    }
+
+    [DllImport("SCABin")]
+    private static extern unsafe void msc_apex_appfw_IPluginInitializerSCABin_Dispose(msc_apex_appfw_IPluginInitializerSCABin* inf);
+
+    [DllImport("SCABin")]
+    private static extern unsafe void msc_apex_appfw_IPluginInitializerSCABin_Finalise(msc_apex_appfw_IPluginInitializerSCABin* inf);
+
+    private unsafe void ojf()
+    {
+        msc_apex_appfw_IPluginInitializerSCABin_Dispose(m_inf);
+    }
+
+    private unsafe void ojg()
+    {
+        msc_apex_appfw_IPluginInitializerSCABin_Finalise(m_inf);
+    }
 }
 public partial class msc_apex_appfw_IPluginPersistence_DotNet_Proxy : SCAIDotNetSupport, msc.apex.appfw.IPluginPersistence, IDisposable
 {
     private SCADotNetBridgeEnvironment2 m_env;
     private unsafe msc_apex_appfw_IPluginPersistenceSCABin* m_inf;
+
+    public unsafe msc_apex_appfw_IPluginPersistence_DotNet_Proxy(SCADotNetBridgeEnvironment2 env, msc_apex_appfw_IPluginPersistenceSCABin* inf)
+    {
+        m_env = env;
+        m_inf = inf;
+    }
 
     public virtual void addReference()
     {
@@ -423,11 +699,38 @@ public partial class msc_apex_appfw_IPluginPersistence_DotNet_Proxy : SCAIDotNet
         Dispose(true);
         GC.SuppressFinalize(this);
     }
+
+    ~msc_apex_appfw_IPluginPersistence_DotNet_Proxy()
+    {
+        Dispose(false);
+    }
+
+    [DllImport("SCABin")]
+    private static extern unsafe void msc_apex_appfw_IPluginPersistenceSCABin_Dispose(msc_apex_appfw_IPluginPersistenceSCABin* inf);
+
+    [DllImport("SCABin")]
+    private static extern unsafe void msc_apex_appfw_IPluginPersistenceSCABin_Finalise(msc_apex_appfw_IPluginPersistenceSCABin* inf);
+
+    private unsafe void ojh()
+    {
+        msc_apex_appfw_IPluginPersistenceSCABin_Dispose(m_inf);
+    }
+
+    private unsafe void oji()
+    {
+        msc_apex_appfw_IPluginPersistenceSCABin_Finalise(m_inf);
+    }
 }
 public partial class msc_apex_appfw_IPluginPM_DotNet_Proxy : SCAIDotNetSupport, msc.apex.appfw.IPluginPM, IDisposable
 {
     private SCADotNetBridgeEnvironment2 m_env;
     private unsafe msc_apex_appfw_IPluginPMSCABin* m_inf;
+
+    public unsafe msc_apex_appfw_IPluginPM_DotNet_Proxy(SCADotNetBridgeEnvironment2 env, msc_apex_appfw_IPluginPMSCABin* inf)
+    {
+        m_env = env;
+        m_inf = inf;
+    }
 
     public virtual void addReference()
     {
@@ -459,11 +762,38 @@ public partial class msc_apex_appfw_IPluginPM_DotNet_Proxy : SCAIDotNetSupport, 
         Dispose(true);
         GC.SuppressFinalize(this);
     }
+
+    ~msc_apex_appfw_IPluginPM_DotNet_Proxy()
+    {
+        Dispose(false);
+    }
+
+    [DllImport("SCABin")]
+    private static extern unsafe void msc_apex_appfw_IPluginPMSCABin_Dispose(msc_apex_appfw_IPluginPMSCABin* inf);
+
+    [DllImport("SCABin")]
+    private static extern unsafe void msc_apex_appfw_IPluginPMSCABin_Finalise(msc_apex_appfw_IPluginPMSCABin* inf);
+
+    private unsafe void ojj()
+    {
+        msc_apex_appfw_IPluginPMSCABin_Dispose(m_inf);
+    }
+
+    private unsafe void ojk()
+    {
+        msc_apex_appfw_IPluginPMSCABin_Finalise(m_inf);
+    }
 }
 public partial class msc_apex_appfw_IPluginGui_DotNet_Proxy : SCAIDotNetSupport, msc.apex.appfw.IPluginGui, IDisposable
 {
     private SCADotNetBridgeEnvironment2 m_env;
     private unsafe msc_apex_appfw_IPluginGuiSCABin* m_inf;
+
+    public unsafe msc_apex_appfw_IPluginGui_DotNet_Proxy(SCADotNetBridgeEnvironment2 env, msc_apex_appfw_IPluginGuiSCABin* inf)
+    {
+        m_env = env;
+        m_inf = inf;
+    }
 
     public virtual void addReference()
     {
@@ -495,11 +825,38 @@ public partial class msc_apex_appfw_IPluginGui_DotNet_Proxy : SCAIDotNetSupport,
         Dispose(true);
         GC.SuppressFinalize(this);
     }
+
+    ~msc_apex_appfw_IPluginGui_DotNet_Proxy()
+    {
+        Dispose(false);
+    }
+
+    [DllImport("SCABin")]
+    private static extern unsafe void msc_apex_appfw_IPluginGuiSCABin_Dispose(msc_apex_appfw_IPluginGuiSCABin* inf);
+
+    [DllImport("SCABin")]
+    private static extern unsafe void msc_apex_appfw_IPluginGuiSCABin_Finalise(msc_apex_appfw_IPluginGuiSCABin* inf);
+
+    private unsafe void ojl()
+    {
+        msc_apex_appfw_IPluginGuiSCABin_Dispose(m_inf);
+    }
+
+    private unsafe void ojm()
+    {
+        msc_apex_appfw_IPluginGuiSCABin_Finalise(m_inf);
+    }
 }
 public partial class msc_apex_appfw_IPlugin_DotNet_Proxy : SCAIDotNetSupport, msc.apex.appfw.IPlugin, IDisposable
 {
     private SCADotNetBridgeEnvironment2 m_env;
     private unsafe msc_apex_appfw_IPluginSCABin* m_inf;
+
+    public unsafe msc_apex_appfw_IPlugin_DotNet_Proxy(SCADotNetBridgeEnvironment2 env, msc_apex_appfw_IPluginSCABin* inf)
+    {
+        m_env = env;
+        m_inf = inf;
+    }
 
     public virtual void addReference()
     {
@@ -531,11 +888,38 @@ public partial class msc_apex_appfw_IPlugin_DotNet_Proxy : SCAIDotNetSupport, ms
         Dispose(true);
         GC.SuppressFinalize(this);
     }
+
+    ~msc_apex_appfw_IPlugin_DotNet_Proxy()
+    {
+        Dispose(false);
+    }
+
+    [DllImport("SCABin")]
+    private static extern unsafe void msc_apex_appfw_IPluginSCABin_Dispose(msc_apex_appfw_IPluginSCABin* inf);
+
+    [DllImport("SCABin")]
+    private static extern unsafe void msc_apex_appfw_IPluginSCABin_Finalise(msc_apex_appfw_IPluginSCABin* inf);
+
+    private unsafe void ojn()
+    {
+        msc_apex_appfw_IPluginSCABin_Dispose(m_inf);
+    }
+
+    private unsafe void ojo()
+    {
+        msc_apex_appfw_IPluginSCABin_Finalise(m_inf);
+    }
 }
 public partial class msc_apex_appfw_IPluginFactory_DotNet_Proxy : SCAIDotNetSupport, msc.apex.appfw.IPluginFactory, IDisposable
 {
     private SCADotNetBridgeEnvironment2 m_env;
     private unsafe msc_apex_appfw_IPluginFactorySCABin* m_inf;
+
+    public unsafe msc_apex_appfw_IPluginFactory_DotNet_Proxy(SCADotNetBridgeEnvironment2 env, msc_apex_appfw_IPluginFactorySCABin* inf)
+    {
+        m_env = env;
+        m_inf = inf;
+    }
 
     public virtual void addReference()
     {
@@ -567,11 +951,38 @@ public partial class msc_apex_appfw_IPluginFactory_DotNet_Proxy : SCAIDotNetSupp
         Dispose(true);
         GC.SuppressFinalize(this);
     }
+
+    ~msc_apex_appfw_IPluginFactory_DotNet_Proxy()
+    {
+        Dispose(false);
+    }
+
+    [DllImport("SCABin")]
+    private static extern unsafe void msc_apex_appfw_IPluginFactorySCABin_Dispose(msc_apex_appfw_IPluginFactorySCABin* inf);
+
+    [DllImport("SCABin")]
+    private static extern unsafe void msc_apex_appfw_IPluginFactorySCABin_Finalise(msc_apex_appfw_IPluginFactorySCABin* inf);
+
+    private unsafe void ojp()
+    {
+        msc_apex_appfw_IPluginFactorySCABin_Dispose(m_inf);
+    }
+
+    private unsafe void ojq()
+    {
+        msc_apex_appfw_IPluginFactorySCABin_Finalise(m_inf);
+    }
 }
 public partial class msc_apex_appfw_SCAIPluginMgr_DotNet_Proxy : SCAIDotNetSupport, msc.apex.appfw.SCAIPluginMgr, IDisposable
 {
     private SCADotNetBridgeEnvironment2 m_env;
     private unsafe msc_apex_appfw_SCAIPluginMgrSCABin* m_inf;
+
+    public unsafe msc_apex_appfw_SCAIPluginMgr_DotNet_Proxy(SCADotNetBridgeEnvironment2 env, msc_apex_appfw_SCAIPluginMgrSCABin* inf)
+    {
+        m_env = env;
+        m_inf = inf;
+    }
 
     public virtual void addReference()
     {
@@ -603,11 +1014,38 @@ public partial class msc_apex_appfw_SCAIPluginMgr_DotNet_Proxy : SCAIDotNetSuppo
         Dispose(true);
         GC.SuppressFinalize(this);
     }
+
+    ~msc_apex_appfw_SCAIPluginMgr_DotNet_Proxy()
+    {
+        Dispose(false);
+    }
+
+    [DllImport("SCABin")]
+    private static extern unsafe void msc_apex_appfw_SCAIPluginMgrSCABin_Dispose(msc_apex_appfw_SCAIPluginMgrSCABin* inf);
+
+    [DllImport("SCABin")]
+    private static extern unsafe void msc_apex_appfw_SCAIPluginMgrSCABin_Finalise(msc_apex_appfw_SCAIPluginMgrSCABin* inf);
+
+    private unsafe void ojr()
+    {
+        msc_apex_appfw_SCAIPluginMgrSCABin_Dispose(m_inf);
+    }
+
+    private unsafe void ojs()
+    {
+        msc_apex_appfw_SCAIPluginMgrSCABin_Finalise(m_inf);
+    }
 }
 public partial class msc_apex_appfw_IPresentationModelFactory_DotNet_Proxy : SCAIDotNetSupport, msc.apex.appfw.IPresentationModelFactory, IDisposable
 {
     private SCADotNetBridgeEnvironment2 m_env;
     private unsafe msc_apex_appfw_IPresentationModelFactorySCABin* m_inf;
+
+    public unsafe msc_apex_appfw_IPresentationModelFactory_DotNet_Proxy(SCADotNetBridgeEnvironment2 env, msc_apex_appfw_IPresentationModelFactorySCABin* inf)
+    {
+        m_env = env;
+        m_inf = inf;
+    }
 
     public virtual void addReference()
     {
@@ -639,11 +1077,38 @@ public partial class msc_apex_appfw_IPresentationModelFactory_DotNet_Proxy : SCA
         Dispose(true);
         GC.SuppressFinalize(this);
     }
+
+    ~msc_apex_appfw_IPresentationModelFactory_DotNet_Proxy()
+    {
+        Dispose(false);
+    }
+
+    [DllImport("SCABin")]
+    private static extern unsafe void msc_apex_appfw_IPresentationModelFactorySCABin_Dispose(msc_apex_appfw_IPresentationModelFactorySCABin* inf);
+
+    [DllImport("SCABin")]
+    private static extern unsafe void msc_apex_appfw_IPresentationModelFactorySCABin_Finalise(msc_apex_appfw_IPresentationModelFactorySCABin* inf);
+
+    private unsafe void ooo()
+    {
+        msc_apex_appfw_IPresentationModelFactorySCABin_Dispose(m_inf);
+    }
+
+    private unsafe void oop()
+    {
+        msc_apex_appfw_IPresentationModelFactorySCABin_Finalise(m_inf);
+    }
 }
 public partial class msc_apex_appfw_IPresentationModel_DotNet_Proxy : SCAIDotNetSupport, msc.apex.appfw.IPresentationModel, IDisposable
 {
     private SCADotNetBridgeEnvironment2 m_env;
     private unsafe msc_apex_appfw_IPresentationModelSCABin* m_inf;
+
+    public unsafe msc_apex_appfw_IPresentationModel_DotNet_Proxy(SCADotNetBridgeEnvironment2 env, msc_apex_appfw_IPresentationModelSCABin* inf)
+    {
+        m_env = env;
+        m_inf = inf;
+    }
 
     public virtual void addReference()
     {
@@ -675,11 +1140,38 @@ public partial class msc_apex_appfw_IPresentationModel_DotNet_Proxy : SCAIDotNet
         Dispose(true);
         GC.SuppressFinalize(this);
     }
+
+    ~msc_apex_appfw_IPresentationModel_DotNet_Proxy()
+    {
+        Dispose(false);
+    }
+
+    [DllImport("SCABin")]
+    private static extern unsafe void msc_apex_appfw_IPresentationModelSCABin_Dispose(msc_apex_appfw_IPresentationModelSCABin* inf);
+
+    [DllImport("SCABin")]
+    private static extern unsafe void msc_apex_appfw_IPresentationModelSCABin_Finalise(msc_apex_appfw_IPresentationModelSCABin* inf);
+
+    private unsafe void ooq()
+    {
+        msc_apex_appfw_IPresentationModelSCABin_Dispose(m_inf);
+    }
+
+    private unsafe void oor()
+    {
+        msc_apex_appfw_IPresentationModelSCABin_Finalise(m_inf);
+    }
 }
 public partial class msc_apex_appfw_IValue_DotNet_Proxy : SCAIDotNetSupport, msc.apex.appfw.IValue, IDisposable
 {
     private SCADotNetBridgeEnvironment2 m_env;
     private unsafe msc_apex_appfw_IValueSCABin* m_inf;
+
+    public unsafe msc_apex_appfw_IValue_DotNet_Proxy(SCADotNetBridgeEnvironment2 env, msc_apex_appfw_IValueSCABin* inf)
+    {
+        m_env = env;
+        m_inf = inf;
+    }
 
     public virtual void addReference()
     {
@@ -711,11 +1203,38 @@ public partial class msc_apex_appfw_IValue_DotNet_Proxy : SCAIDotNetSupport, msc
         Dispose(true);
         GC.SuppressFinalize(this);
     }
+
+    ~msc_apex_appfw_IValue_DotNet_Proxy()
+    {
+        Dispose(false);
+    }
+
+    [DllImport("SCABin")]
+    private static extern unsafe void msc_apex_appfw_IValueSCABin_Dispose(msc_apex_appfw_IValueSCABin* inf);
+
+    [DllImport("SCABin")]
+    private static extern unsafe void msc_apex_appfw_IValueSCABin_Finalise(msc_apex_appfw_IValueSCABin* inf);
+
+    private unsafe void oos()
+    {
+        msc_apex_appfw_IValueSCABin_Dispose(m_inf);
+    }
+
+    private unsafe void oot()
+    {
+        msc_apex_appfw_IValueSCABin_Finalise(m_inf);
+    }
 }
 public partial class msc_apex_appfw_IUIElement_DotNet_Proxy : SCAIDotNetSupport, msc.apex.appfw.IUIElement, IDisposable
 {
     private SCADotNetBridgeEnvironment2 m_env;
     private unsafe msc_apex_appfw_IUIElementSCABin* m_inf;
+
+    public unsafe msc_apex_appfw_IUIElement_DotNet_Proxy(SCADotNetBridgeEnvironment2 env, msc_apex_appfw_IUIElementSCABin* inf)
+    {
+        m_env = env;
+        m_inf = inf;
+    }
 
     public virtual void addReference()
     {
@@ -747,11 +1266,38 @@ public partial class msc_apex_appfw_IUIElement_DotNet_Proxy : SCAIDotNetSupport,
         Dispose(true);
         GC.SuppressFinalize(this);
     }
+
+    ~msc_apex_appfw_IUIElement_DotNet_Proxy()
+    {
+        Dispose(false);
+    }
+
+    [DllImport("SCABin")]
+    private static extern unsafe void msc_apex_appfw_IUIElementSCABin_Dispose(msc_apex_appfw_IUIElementSCABin* inf);
+
+    [DllImport("SCABin")]
+    private static extern unsafe void msc_apex_appfw_IUIElementSCABin_Finalise(msc_apex_appfw_IUIElementSCABin* inf);
+
+    private unsafe void oou()
+    {
+        msc_apex_appfw_IUIElementSCABin_Dispose(m_inf);
+    }
+
+    private unsafe void oov()
+    {
+        msc_apex_appfw_IUIElementSCABin_Finalise(m_inf);
+    }
 }
 public partial class msc_apex_appfw_IProductInfo_DotNet_Proxy : SCAIDotNetSupport, msc.apex.appfw.IProductInfo, IDisposable
 {
     private SCADotNetBridgeEnvironment2 m_env;
     private unsafe msc_apex_appfw_IProductInfoSCABin* m_inf;
+
+    public unsafe msc_apex_appfw_IProductInfo_DotNet_Proxy(SCADotNetBridgeEnvironment2 env, msc_apex_appfw_IProductInfoSCABin* inf)
+    {
+        m_env = env;
+        m_inf = inf;
+    }
 
     public virtual void addReference()
     {
@@ -783,11 +1329,38 @@ public partial class msc_apex_appfw_IProductInfo_DotNet_Proxy : SCAIDotNetSuppor
         Dispose(true);
         GC.SuppressFinalize(this);
     }
+
+    ~msc_apex_appfw_IProductInfo_DotNet_Proxy()
+    {
+        Dispose(false);
+    }
+
+    [DllImport("SCABin")]
+    private static extern unsafe void msc_apex_appfw_IProductInfoSCABin_Dispose(msc_apex_appfw_IProductInfoSCABin* inf);
+
+    [DllImport("SCABin")]
+    private static extern unsafe void msc_apex_appfw_IProductInfoSCABin_Finalise(msc_apex_appfw_IProductInfoSCABin* inf);
+
+    private unsafe void oow()
+    {
+        msc_apex_appfw_IProductInfoSCABin_Dispose(m_inf);
+    }
+
+    private unsafe void oox()
+    {
+        msc_apex_appfw_IProductInfoSCABin_Finalise(m_inf);
+    }
 }
 public partial class msc_apex_appfw_SCAIProfiler_DotNet_Proxy : SCAIDotNetSupport, msc.apex.appfw.SCAIProfiler, IDisposable
 {
     private SCADotNetBridgeEnvironment2 m_env;
     private unsafe msc_apex_appfw_SCAIProfilerSCABin* m_inf;
+
+    public unsafe msc_apex_appfw_SCAIProfiler_DotNet_Proxy(SCADotNetBridgeEnvironment2 env, msc_apex_appfw_SCAIProfilerSCABin* inf)
+    {
+        m_env = env;
+        m_inf = inf;
+    }
 
     public virtual void addReference()
     {
@@ -819,11 +1392,38 @@ public partial class msc_apex_appfw_SCAIProfiler_DotNet_Proxy : SCAIDotNetSuppor
         Dispose(true);
         GC.SuppressFinalize(this);
     }
+
+    ~msc_apex_appfw_SCAIProfiler_DotNet_Proxy()
+    {
+        Dispose(false);
+    }
+
+    [DllImport("SCABin")]
+    private static extern unsafe void msc_apex_appfw_SCAIProfilerSCABin_Dispose(msc_apex_appfw_SCAIProfilerSCABin* inf);
+
+    [DllImport("SCABin")]
+    private static extern unsafe void msc_apex_appfw_SCAIProfilerSCABin_Finalise(msc_apex_appfw_SCAIProfilerSCABin* inf);
+
+    private unsafe void orf()
+    {
+        msc_apex_appfw_SCAIProfilerSCABin_Dispose(m_inf);
+    }
+
+    private unsafe void org()
+    {
+        msc_apex_appfw_SCAIProfilerSCABin_Finalise(m_inf);
+    }
 }
 public partial class msc_apex_appfw_ISelectionManager_DotNet_Proxy : SCAIDotNetSupport, msc.apex.appfw.ISelectionManager, IDisposable
 {
     private SCADotNetBridgeEnvironment2 m_env;
     private unsafe msc_apex_appfw_ISelectionManagerSCABin* m_inf;
+
+    public unsafe msc_apex_appfw_ISelectionManager_DotNet_Proxy(SCADotNetBridgeEnvironment2 env, msc_apex_appfw_ISelectionManagerSCABin* inf)
+    {
+        m_env = env;
+        m_inf = inf;
+    }
 
     public virtual void addReference()
     {
@@ -855,11 +1455,38 @@ public partial class msc_apex_appfw_ISelectionManager_DotNet_Proxy : SCAIDotNetS
         Dispose(true);
         GC.SuppressFinalize(this);
     }
+
+    ~msc_apex_appfw_ISelectionManager_DotNet_Proxy()
+    {
+        Dispose(false);
+    }
+
+    [DllImport("SCABin")]
+    private static extern unsafe void msc_apex_appfw_ISelectionManagerSCABin_Dispose(msc_apex_appfw_ISelectionManagerSCABin* inf);
+
+    [DllImport("SCABin")]
+    private static extern unsafe void msc_apex_appfw_ISelectionManagerSCABin_Finalise(msc_apex_appfw_ISelectionManagerSCABin* inf);
+
+    private unsafe void orh()
+    {
+        msc_apex_appfw_ISelectionManagerSCABin_Dispose(m_inf);
+    }
+
+    private unsafe void ori()
+    {
+        msc_apex_appfw_ISelectionManagerSCABin_Finalise(m_inf);
+    }
 }
 public partial class msc_apex_appfw_IPickFilterManager_DotNet_Proxy : SCAIDotNetSupport, msc.apex.appfw.IPickFilterManager, IDisposable
 {
     private SCADotNetBridgeEnvironment2 m_env;
     private unsafe msc_apex_appfw_IPickFilterManagerSCABin* m_inf;
+
+    public unsafe msc_apex_appfw_IPickFilterManager_DotNet_Proxy(SCADotNetBridgeEnvironment2 env, msc_apex_appfw_IPickFilterManagerSCABin* inf)
+    {
+        m_env = env;
+        m_inf = inf;
+    }
 
     public virtual void addReference()
     {
@@ -891,11 +1518,38 @@ public partial class msc_apex_appfw_IPickFilterManager_DotNet_Proxy : SCAIDotNet
         Dispose(true);
         GC.SuppressFinalize(this);
     }
+
+    ~msc_apex_appfw_IPickFilterManager_DotNet_Proxy()
+    {
+        Dispose(false);
+    }
+
+    [DllImport("SCABin")]
+    private static extern unsafe void msc_apex_appfw_IPickFilterManagerSCABin_Dispose(msc_apex_appfw_IPickFilterManagerSCABin* inf);
+
+    [DllImport("SCABin")]
+    private static extern unsafe void msc_apex_appfw_IPickFilterManagerSCABin_Finalise(msc_apex_appfw_IPickFilterManagerSCABin* inf);
+
+    private unsafe void orj()
+    {
+        msc_apex_appfw_IPickFilterManagerSCABin_Dispose(m_inf);
+    }
+
+    private unsafe void ork()
+    {
+        msc_apex_appfw_IPickFilterManagerSCABin_Finalise(m_inf);
+    }
 }
 public partial class msc_apex_appfw_SCAITransactionBrokerFactory_DotNet_Proxy : SCAIDotNetSupport, msc.apex.appfw.SCAITransactionBrokerFactory, IDisposable
 {
     private SCADotNetBridgeEnvironment2 m_env;
     private unsafe msc_apex_appfw_SCAITransactionBrokerFactorySCABin* m_inf;
+
+    public unsafe msc_apex_appfw_SCAITransactionBrokerFactory_DotNet_Proxy(SCADotNetBridgeEnvironment2 env, msc_apex_appfw_SCAITransactionBrokerFactorySCABin* inf)
+    {
+        m_env = env;
+        m_inf = inf;
+    }
 
     public virtual void addReference()
     {
@@ -927,11 +1581,38 @@ public partial class msc_apex_appfw_SCAITransactionBrokerFactory_DotNet_Proxy : 
         Dispose(true);
         GC.SuppressFinalize(this);
     }
+
+    ~msc_apex_appfw_SCAITransactionBrokerFactory_DotNet_Proxy()
+    {
+        Dispose(false);
+    }
+
+    [DllImport("SCABin")]
+    private static extern unsafe void msc_apex_appfw_SCAITransactionBrokerFactorySCABin_Dispose(msc_apex_appfw_SCAITransactionBrokerFactorySCABin* inf);
+
+    [DllImport("SCABin")]
+    private static extern unsafe void msc_apex_appfw_SCAITransactionBrokerFactorySCABin_Finalise(msc_apex_appfw_SCAITransactionBrokerFactorySCABin* inf);
+
+    private unsafe void orl()
+    {
+        msc_apex_appfw_SCAITransactionBrokerFactorySCABin_Dispose(m_inf);
+    }
+
+    private unsafe void orm()
+    {
+        msc_apex_appfw_SCAITransactionBrokerFactorySCABin_Finalise(m_inf);
+    }
 }
 public partial class msc_apex_appfw_SCAITransactionBroker_DotNet_Proxy : SCAIDotNetSupport, msc.apex.appfw.SCAITransactionBroker, IDisposable
 {
     private SCADotNetBridgeEnvironment2 m_env;
     private unsafe msc_apex_appfw_SCAITransactionBrokerSCABin* m_inf;
+
+    public unsafe msc_apex_appfw_SCAITransactionBroker_DotNet_Proxy(SCADotNetBridgeEnvironment2 env, msc_apex_appfw_SCAITransactionBrokerSCABin* inf)
+    {
+        m_env = env;
+        m_inf = inf;
+    }
 
     public virtual void addReference()
     {
@@ -962,5 +1643,26 @@ public partial class msc_apex_appfw_SCAITransactionBroker_DotNet_Proxy : SCAIDot
     {
         Dispose(true);
         GC.SuppressFinalize(this);
+    }
+
+    ~msc_apex_appfw_SCAITransactionBroker_DotNet_Proxy()
+    {
+        Dispose(false);
+    }
+
+    [DllImport("SCABin")]
+    private static extern unsafe void msc_apex_appfw_SCAITransactionBrokerSCABin_Dispose(msc_apex_appfw_SCAITransactionBrokerSCABin* inf);
+
+    [DllImport("SCABin")]
+    private static extern unsafe void msc_apex_appfw_SCAITransactionBrokerSCABin_Finalise(msc_apex_appfw_SCAITransactionBrokerSCABin* inf);
+
+    private unsafe void orn()
+    {
+        msc_apex_appfw_SCAITransactionBrokerSCABin_Dispose(m_inf);
+    }
+
+    private unsafe void oro()
+    {
+        msc_apex_appfw_SCAITransactionBrokerSCABin_Finalise(m_inf);
     }
 }

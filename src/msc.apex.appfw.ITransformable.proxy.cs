@@ -1,5 +1,6 @@
     using System;
     using System.Runtime.ExceptionServices;
+    using System.Runtime.InteropServices;
 
     using msc.apex.appfw;
     using SCA;
@@ -14,6 +15,15 @@
         /// Native interface pointer owned by this wrapper; released only through Dispose(bool).
         /// </summary>
         unsafe private msc_apex_appfw_ITransformableSCABin* m_inf;
+
+        /// <summary>
+        /// Wraps the native binding inf, created in the bridge environment env.
+        /// </summary>
+        public unsafe msc_apex_appfw_ITransformable_DotNet_Proxy(SCADotNetBridgeEnvironment2 env, msc_apex_appfw_ITransformableSCABin* inf)
+        {
+            m_env = env;
+            m_inf = inf;
+        }
 
         #region Reference Counting
 
@@ -62,6 +72,17 @@
             // from executing a second time.
             GC.SuppressFinalize(this);
         }
+
+        ~msc_apex_appfw_ITransformable_DotNet_Proxy()
+        {
+            Dispose(false);
+        }
+
+        [DllImport("SCABin")]
+        unsafe private static extern void msc_apex_appfw_ITransformableSCABin_Dispose(msc_apex_appfw_ITransformableSCABin* inf);
+
+        [DllImport("SCABin")]
+        unsafe private static extern void msc_apex_appfw_ITransformableSCABin_Finalise(msc_apex_appfw_ITransformableSCABin* inf);
 
         #endregion
     }

@@ -1,6 +1,7 @@
     using System;
 
     using System.Runtime.ExceptionServices;
+    using System.Runtime.InteropServices;
 
     using msc.apex.appfw;
     using SCA;
@@ -15,6 +16,15 @@
         /// Native interface pointer owned by this wrapper; released only through Dispose(bool).
         /// </summary>
         unsafe private msc_apex_appfw_SCAITransactionSCABin* m_inf;
+
+        /// <summary>
+        /// Wraps the native binding inf, created in the bridge environment env.
+        /// </summary>
+        public unsafe msc_apex_appfw_SCAITransaction_DotNet_Proxy(SCADotNetBridgeEnvironment2 env, msc_apex_appfw_SCAITransactionSCABin* inf)
+        {
+            m_env = env;
+            m_inf = inf;
+        }
 
         #region Reference Counting
 
@@ -63,6 +73,17 @@
             // from executing a second time.
             GC.SuppressFinalize(this);
         }
+
+        ~msc_apex_appfw_SCAITransaction_DotNet_Proxy()
+        {
+            Dispose(false);
+        }
+
+        [DllImport("SCABin")]
+        unsafe private static extern void msc_apex_appfw_SCAITransactionSCABin_Dispose(msc_apex_appfw_SCAITransactionSCABin* inf);
+
+        [DllImport("SCABin")]
+        unsafe private static extern void msc_apex_appfw_SCAITransactionSCABin_Finalise(msc_apex_appfw_SCAITransactionSCABin* inf);
 
         #endregion
     }
