@@ -48,15 +48,19 @@ public unsafe class ProxyReleaseTests
     public void DisposeReleasesTheBindingOnceAndNeverFinalisesIt()
     {
         Assert.Equal(32, Proxies.Length);
-        foreach (var proxy in Proxies)
+        Assert.All(Proxies, proxy => Assert.True(proxy.GetMethod("Dispose", Type.EmptyTypes).IsFinal, proxy.Name));
+        var bins = Proxies.Select(WrapCountAndDispose).ToArray();
+        AssertReleasedOnce(bins);
+        Collect();
+        AssertReleasedOnce(bins);
+    }
+
+    static void AssertReleasedOnce(IntPtr[] bins)
+    {
+        for (int i = 0; i < bins.Length; i++)
         {
-            Assert.True(proxy.GetMethod("Dispose", Type.EmptyTypes).IsFinal, proxy.Name);
-            var bin = (void*)WrapCountAndDispose(proxy);
-            Assert.Equal(0, SCABinHost.SCABin_References(bin));
-            Assert.False(SCABinHost.SCABin_Finalised(bin), proxy.Name);
-            Collect();
-            Assert.Equal(0, SCABinHost.SCABin_References(bin));
-            Assert.False(SCABinHost.SCABin_Finalised(bin), proxy.Name);
+            Assert.Equal(0, SCABinHost.SCABin_References((void*)bins[i]));
+            Assert.False(SCABinHost.SCABin_Finalised((void*)bins[i]), Proxies[i].Name);
         }
     }
 
