@@ -1,9 +1,6 @@
 using System.Runtime.InteropServices;
 using SCA;
 using System;
-using System.Security.Cryptography;
-using System.Runtime.Remoting;
-using System.Runtime.CompilerServices;
 public partial class msc_apex_appfw_IPivotAttribute_DotNet_Proxy : SCAIDotNetSupport, msc.apex.appfw.IPivotAttribute, IDisposable
 {
     /// <summary>
