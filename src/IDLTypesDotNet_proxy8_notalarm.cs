@@ -40,18 +40,16 @@ public partial class msc_apex_appfw_IPivotAttribute_DotNet_Proxy : SCAIDotNetSup
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
     protected unsafe virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
+        // Dispose() always passes true, so nwv runs only for callers passing false. On that
+        // path, other managed objects may already have been finalized and must not be touched.
+        if (disposing)
         {
-            // Dispose() always passes true, so nwv runs only for callers passing false. On that
-            // path, other managed objects may already have been finalized and must not be touched.
-            if (disposing)
-            {
-                nwu();
-            }
-            else
-            {
-                // Release the unmanaged resource.
-                nwv();
-            }
+            nwu();
+        }
+        else
+        {
+            // Release the unmanaged resource.
+            nwv();
         }
     }
 
@@ -110,17 +108,15 @@ public partial class msc_apex_appfw_IPivotDataContext_DotNet_Proxy : SCAIDotNetS
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
     protected unsafe virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
+        // Dispose() always passes true, so the nwx branch runs only for callers passing false.
+        if (disposing)
         {
-            // Dispose() always passes true, so the nwx branch runs only for callers passing false.
-            if (disposing)
-            {
-                nww();
-            }
-            else
-            {
-                // Release the unmanaged resource.
-                nwx();
-            }
+            nww();
+        }
+        else
+        {
+            // Release the unmanaged resource.
+            nwx();
         }
     }
 
@@ -173,17 +169,15 @@ public partial class msc_apex_appfw_IPivotFilter_DotNet_Proxy : SCAIDotNetSuppor
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
     protected unsafe virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
+        // Dispose() always passes true, so the nwz branch runs only for callers passing false.
+        if (disposing)
         {
-            // Dispose() always passes true, so the nwz branch runs only for callers passing false.
-            if (disposing)
-            {
-                nwy();
-            }
-            else
-            {
-                // Release the unmanaged resource.
-                nwz();
-            }
+            nwy();
+        }
+        else
+        {
+            // Release the unmanaged resource.
+            nwz();
         }
     }
 
@@ -236,17 +230,15 @@ public partial class msc_apex_appfw_ICustomPivotDataBunch_DotNet_Proxy : SCAIDot
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
     protected unsafe virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
+        // Dispose() always passes true, so the nxb branch runs only for callers passing false.
+        if (disposing)
         {
-            // Dispose() always passes true, so the nxb branch runs only for callers passing false.
-            if (disposing)
-            {
-                nxa();
-            }
-            else
-            {
-                // Release the unmanaged resource.
-                nxb();
-            }
+            nxa();
+        }
+        else
+        {
+            // Release the unmanaged resource.
+            nxb();
         }
     }
 
@@ -299,17 +291,15 @@ public partial class msc_apex_appfw_IPivotManager_DotNet_Proxy : SCAIDotNetSuppo
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
     protected unsafe virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
+        // Dispose() always passes true, so the nxd branch runs only for callers passing false.
+        if (disposing)
         {
-            // Dispose() always passes true, so the nxd branch runs only for callers passing false.
-            if (disposing)
-            {
-                nxc();
-            }
-            else
-            {
-                // Release the unmanaged resource.
-                nxd();
-            }
+            nxc();
+        }
+        else
+        {
+            // Release the unmanaged resource.
+            nxd();
         }
     }
 
@@ -362,17 +352,15 @@ public partial class msc_apex_appfw_IPivotDataBunch_DotNet_Proxy : SCAIDotNetSup
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
     protected unsafe virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
+        // Dispose() always passes true, so the nxf branch runs only for callers passing false.
+        if (disposing)
         {
-            // Dispose() always passes true, so the nxf branch runs only for callers passing false.
-            if (disposing)
-            {
-                nxe();
-            }
-            else
-            {
-                // Release the unmanaged resource.
-                nxf();
-            }
+            nxe();
+        }
+        else
+        {
+            // Release the unmanaged resource.
+            nxf();
         }
     }
 
@@ -425,17 +413,15 @@ public partial class msc_apex_appfw_IPivotAttributeProvider_DotNet_Proxy : SCAID
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
     protected unsafe virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
+        // Dispose() always passes true, so the nxh branch runs only for callers passing false.
+        if (disposing)
         {
-            // Dispose() always passes true, so the nxh branch runs only for callers passing false.
-            if (disposing)
-            {
-                nxg();
-            }
-            else
-            {
-                // Release the unmanaged resource.
-                nxh();
-            }
+            nxg();
+        }
+        else
+        {
+            // Release the unmanaged resource.
+            nxh();
         }
     }
 
@@ -488,17 +474,15 @@ public partial class msc_apex_appfw_IPivotNode_DotNet_Proxy : SCAIDotNetSupport,
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
     protected unsafe virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
+        // Dispose() always passes true, so the nxj branch runs only for callers passing false.
+        if (disposing)
         {
-            // Dispose() always passes true, so the nxj branch runs only for callers passing false.
-            if (disposing)
-            {
-                nxi();
-            }
-            else
-            {
-                // Release the unmanaged resource.
-                nxj();
-            }
+            nxi();
+        }
+        else
+        {
+            // Release the unmanaged resource.
+            nxj();
         }
     }
 
@@ -551,17 +535,15 @@ public partial class msc_apex_appfw_ICmdDictionary_DotNet_Proxy : SCAIDotNetSupp
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
     protected unsafe virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
+        // Dispose() always passes true, so the oje branch runs only for callers passing false.
+        if (disposing)
         {
-            // Dispose() always passes true, so the oje branch runs only for callers passing false.
-            if (disposing)
-            {
-                ojd();
-            }
-            else
-            {
-                // Release the unmanaged resource.
-                oje();
-            }
+            ojd();
+        }
+        else
+        {
+            // Release the unmanaged resource.
+            oje();
         }
     }
 
@@ -614,17 +596,15 @@ public partial class msc_apex_appfw_IPluginInitializer_DotNet_Proxy : SCAIDotNet
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
     protected unsafe virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
+        // Dispose() always passes true, so the ojg branch runs only for callers passing false.
+        if (disposing)
         {
-            // Dispose() always passes true, so the ojg branch runs only for callers passing false.
-            if (disposing)
-            {
-                ojf();
-            }
-            else
-            {
-                // Release the unmanaged resource.
-                ojg();
-            }
+            ojf();
+        }
+        else
+        {
+            // Release the unmanaged resource.
+            ojg();
         }
     }
 
@@ -677,17 +657,15 @@ public partial class msc_apex_appfw_IPluginPersistence_DotNet_Proxy : SCAIDotNet
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
     protected unsafe virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
+        // Dispose() always passes true, so the oji branch runs only for callers passing false.
+        if (disposing)
         {
-            // Dispose() always passes true, so the oji branch runs only for callers passing false.
-            if (disposing)
-            {
-                ojh();
-            }
-            else
-            {
-                // Release the unmanaged resource.
-                oji();
-            }
+            ojh();
+        }
+        else
+        {
+            // Release the unmanaged resource.
+            oji();
         }
     }
 
@@ -740,17 +718,15 @@ public partial class msc_apex_appfw_IPluginPM_DotNet_Proxy : SCAIDotNetSupport, 
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
     protected unsafe virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
+        // Dispose() always passes true, so the ojk branch runs only for callers passing false.
+        if (disposing)
         {
-            // Dispose() always passes true, so the ojk branch runs only for callers passing false.
-            if (disposing)
-            {
-                ojj();
-            }
-            else
-            {
-                // Release the unmanaged resource.
-                ojk();
-            }
+            ojj();
+        }
+        else
+        {
+            // Release the unmanaged resource.
+            ojk();
         }
     }
 
@@ -803,17 +779,15 @@ public partial class msc_apex_appfw_IPluginGui_DotNet_Proxy : SCAIDotNetSupport,
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
     protected unsafe virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
+        // Dispose() always passes true, so the ojm branch runs only for callers passing false.
+        if (disposing)
         {
-            // Dispose() always passes true, so the ojm branch runs only for callers passing false.
-            if (disposing)
-            {
-                ojl();
-            }
-            else
-            {
-                // Release the unmanaged resource.
-                ojm();
-            }
+            ojl();
+        }
+        else
+        {
+            // Release the unmanaged resource.
+            ojm();
         }
     }
 
@@ -866,17 +840,15 @@ public partial class msc_apex_appfw_IPlugin_DotNet_Proxy : SCAIDotNetSupport, ms
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
     protected unsafe virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
+        // Dispose() always passes true, so the ojo branch runs only for callers passing false.
+        if (disposing)
         {
-            // Dispose() always passes true, so the ojo branch runs only for callers passing false.
-            if (disposing)
-            {
-                ojn();
-            }
-            else
-            {
-                // Release the unmanaged resource.
-                ojo();
-            }
+            ojn();
+        }
+        else
+        {
+            // Release the unmanaged resource.
+            ojo();
         }
     }
 
@@ -929,17 +901,15 @@ public partial class msc_apex_appfw_IPluginFactory_DotNet_Proxy : SCAIDotNetSupp
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
     protected unsafe virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
+        // Dispose() always passes true, so the ojq branch runs only for callers passing false.
+        if (disposing)
         {
-            // Dispose() always passes true, so the ojq branch runs only for callers passing false.
-            if (disposing)
-            {
-                ojp();
-            }
-            else
-            {
-                // Release the unmanaged resource.
-                ojq();
-            }
+            ojp();
+        }
+        else
+        {
+            // Release the unmanaged resource.
+            ojq();
         }
     }
 
@@ -992,17 +962,15 @@ public partial class msc_apex_appfw_SCAIPluginMgr_DotNet_Proxy : SCAIDotNetSuppo
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
     protected unsafe virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
+        // Dispose() always passes true, so the ojs branch runs only for callers passing false.
+        if (disposing)
         {
-            // Dispose() always passes true, so the ojs branch runs only for callers passing false.
-            if (disposing)
-            {
-                ojr();
-            }
-            else
-            {
-                // Release the unmanaged resource.
-                ojs();
-            }
+            ojr();
+        }
+        else
+        {
+            // Release the unmanaged resource.
+            ojs();
         }
     }
 
@@ -1055,17 +1023,15 @@ public partial class msc_apex_appfw_IPresentationModelFactory_DotNet_Proxy : SCA
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
     protected unsafe virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
+        // Dispose() always passes true, so the oop branch runs only for callers passing false.
+        if (disposing)
         {
-            // Dispose() always passes true, so the oop branch runs only for callers passing false.
-            if (disposing)
-            {
-                ooo();
-            }
-            else
-            {
-                // Release the unmanaged resource.
-                oop();
-            }
+            ooo();
+        }
+        else
+        {
+            // Release the unmanaged resource.
+            oop();
         }
     }
 
@@ -1118,17 +1084,15 @@ public partial class msc_apex_appfw_IPresentationModel_DotNet_Proxy : SCAIDotNet
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
     protected unsafe virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
+        // Dispose() always passes true, so the oor branch runs only for callers passing false.
+        if (disposing)
         {
-            // Dispose() always passes true, so the oor branch runs only for callers passing false.
-            if (disposing)
-            {
-                ooq();
-            }
-            else
-            {
-                // Release the unmanaged resource.
-                oor();
-            }
+            ooq();
+        }
+        else
+        {
+            // Release the unmanaged resource.
+            oor();
         }
     }
 
@@ -1181,17 +1145,15 @@ public partial class msc_apex_appfw_IValue_DotNet_Proxy : SCAIDotNetSupport, msc
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
     protected unsafe virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
+        // Dispose() always passes true, so the oot branch runs only for callers passing false.
+        if (disposing)
         {
-            // Dispose() always passes true, so the oot branch runs only for callers passing false.
-            if (disposing)
-            {
-                oos();
-            }
-            else
-            {
-                // Release the unmanaged resource.
-                oot();
-            }
+            oos();
+        }
+        else
+        {
+            // Release the unmanaged resource.
+            oot();
         }
     }
 
@@ -1244,17 +1206,15 @@ public partial class msc_apex_appfw_IUIElement_DotNet_Proxy : SCAIDotNetSupport,
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
     protected unsafe virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
+        // Dispose() always passes true, so the oov branch runs only for callers passing false.
+        if (disposing)
         {
-            // Dispose() always passes true, so the oov branch runs only for callers passing false.
-            if (disposing)
-            {
-                oou();
-            }
-            else
-            {
-                // Release the unmanaged resource.
-                oov();
-            }
+            oou();
+        }
+        else
+        {
+            // Release the unmanaged resource.
+            oov();
         }
     }
 
@@ -1307,17 +1267,15 @@ public partial class msc_apex_appfw_IProductInfo_DotNet_Proxy : SCAIDotNetSuppor
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
     protected unsafe virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
+        // Dispose() always passes true, so the oox branch runs only for callers passing false.
+        if (disposing)
         {
-            // Dispose() always passes true, so the oox branch runs only for callers passing false.
-            if (disposing)
-            {
-                oow();
-            }
-            else
-            {
-                // Release the unmanaged resource.
-                oox();
-            }
+            oow();
+        }
+        else
+        {
+            // Release the unmanaged resource.
+            oox();
         }
     }
 
@@ -1370,17 +1328,15 @@ public partial class msc_apex_appfw_SCAIProfiler_DotNet_Proxy : SCAIDotNetSuppor
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
     protected unsafe virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
+        // Dispose() always passes true, so the org branch runs only for callers passing false.
+        if (disposing)
         {
-            // Dispose() always passes true, so the org branch runs only for callers passing false.
-            if (disposing)
-            {
-                orf();
-            }
-            else
-            {
-                // Release the unmanaged resource.
-                org();
-            }
+            orf();
+        }
+        else
+        {
+            // Release the unmanaged resource.
+            org();
         }
     }
 
@@ -1433,17 +1389,15 @@ public partial class msc_apex_appfw_ISelectionManager_DotNet_Proxy : SCAIDotNetS
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
     protected unsafe virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
+        // Dispose() always passes true, so the ori branch runs only for callers passing false.
+        if (disposing)
         {
-            // Dispose() always passes true, so the ori branch runs only for callers passing false.
-            if (disposing)
-            {
-                orh();
-            }
-            else
-            {
-                // Release the unmanaged resource.
-                ori();
-            }
+            orh();
+        }
+        else
+        {
+            // Release the unmanaged resource.
+            ori();
         }
     }
 
@@ -1496,17 +1450,15 @@ public partial class msc_apex_appfw_IPickFilterManager_DotNet_Proxy : SCAIDotNet
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
     protected unsafe virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
+        // Dispose() always passes true, so the ork branch runs only for callers passing false.
+        if (disposing)
         {
-            // Dispose() always passes true, so the ork branch runs only for callers passing false.
-            if (disposing)
-            {
-                orj();
-            }
-            else
-            {
-                // Release the unmanaged resource.
-                ork();
-            }
+            orj();
+        }
+        else
+        {
+            // Release the unmanaged resource.
+            ork();
         }
     }
 
@@ -1559,17 +1511,15 @@ public partial class msc_apex_appfw_SCAITransactionBrokerFactory_DotNet_Proxy : 
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
     protected unsafe virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
+        // Dispose() always passes true, so the orm branch runs only for callers passing false.
+        if (disposing)
         {
-            // Dispose() always passes true, so the orm branch runs only for callers passing false.
-            if (disposing)
-            {
-                orl();
-            }
-            else
-            {
-                // Release the unmanaged resource.
-                orm();
-            }
+            orl();
+        }
+        else
+        {
+            // Release the unmanaged resource.
+            orm();
         }
     }
 
@@ -1622,17 +1572,15 @@ public partial class msc_apex_appfw_SCAITransactionBroker_DotNet_Proxy : SCAIDot
     [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
     protected unsafe virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
+        // Dispose() always passes true, so the oro branch runs only for callers passing false.
+        if (disposing)
         {
-            // Dispose() always passes true, so the oro branch runs only for callers passing false.
-            if (disposing)
-            {
-                orn();
-            }
-            else
-            {
-                // Release the unmanaged resource.
-                oro();
-            }
+            orn();
+        }
+        else
+        {
+            // Release the unmanaged resource.
+            oro();
         }
     }
 
