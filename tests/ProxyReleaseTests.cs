@@ -50,17 +50,17 @@ public unsafe class ProxyReleaseTests
         Assert.Equal(32, Proxies.Length);
         Assert.All(Proxies, proxy => Assert.True(proxy.GetMethod("Dispose", Type.EmptyTypes).IsFinal, proxy.Name));
         var bins = Proxies.Select(WrapCountAndDispose).ToArray();
-        AssertReleasedOnce(bins);
+        AssertReleasedOnce(bins, finalised: false);
         Collect();
-        AssertReleasedOnce(bins);
+        AssertReleasedOnce(bins, finalised: false);
     }
 
-    static void AssertReleasedOnce(IntPtr[] bins)
+    static void AssertReleasedOnce(IntPtr[] bins, bool finalised)
     {
         for (int i = 0; i < bins.Length; i++)
         {
             Assert.Equal(0, SCABinHost.SCABin_References((void*)bins[i]));
-            Assert.False(SCABinHost.SCABin_Finalised((void*)bins[i]), Proxies[i].Name);
+            Assert.True(finalised == SCABinHost.SCABin_Finalised((void*)bins[i]), Proxies[i].Name);
         }
     }
 
@@ -69,10 +69,6 @@ public unsafe class ProxyReleaseTests
     {
         var bins = Proxies.Select(WrapAndDrop).ToArray();
         Collect();
-        for (int i = 0; i < bins.Length; i++)
-        {
-            Assert.Equal(0, SCABinHost.SCABin_References((void*)bins[i]));
-            Assert.True(SCABinHost.SCABin_Finalised((void*)bins[i]), Proxies[i].Name);
-        }
+        AssertReleasedOnce(bins, finalised: true);
     }
 }
